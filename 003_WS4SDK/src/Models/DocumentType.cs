@@ -1,0 +1,17 @@
+using System.Xml.Serialization;
+
+namespace WS_4_SDK.Models
+{
+    /// <summary>
+    /// DocumentType
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    public enum DocumentType 
+    {
+        Result,
+        IncomingVerificationForm,
+        SSNForm,
+        VOEAuthorizationForm
+    }
+}

@@ -1,0 +1,18 @@
+using System.Xml.Serialization;
+
+namespace WS_4_SDK.Models
+{
+    /// <summary>
+    /// SSNType
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    public enum SSNType 
+    {
+        Match,
+        Deluxe,
+        Direct,
+        Complete,
+        EIN
+    }
+}
