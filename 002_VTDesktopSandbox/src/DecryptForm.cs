@@ -1,11 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.Windows.Forms;
-using Encryption;
-using Encryption.Common;
-using Encryption.Common.Domain;
-using Encryption.Common.Services;
-using Encryption.Common.Vt4web;
+using WS_4_SDK;
 
 namespace VTDesktopSandbox
 {
@@ -51,7 +47,7 @@ namespace VTDesktopSandbox
             }
             else
             {
-                decryptedString = Crypto.DecryptAES(EncryptedResponseField.Text, PrivateKeyField.Text, true);
+                decryptedString = Crypto.DecryptAESFromBase64(EncryptedResponseField.Text, PrivateKeyField.Text, true);
             }
             return decryptedString;
          }

@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using WS_4_SDK;
 
 namespace VTDesktopSandbox {
 	public class HMAC : Form {
@@ -42,7 +43,7 @@ namespace VTDesktopSandbox {
 						encryptedResult = Crypto.EncryptTripleDESToBase64(XmlToEncryptField.Text, PrivateKeyField.Text, true);
 					}
 					else {
-						encryptedResult = Crypto.EncryptAES(XmlToEncryptField.Text, PrivateKeyField.Text, true);
+						encryptedResult = Crypto.EncryptAESToBase64(XmlToEncryptField.Text, PrivateKeyField.Text, true);
 					}
 
 					// Reached only after encryption returns, so a failed encryption leaves both
@@ -73,7 +74,7 @@ namespace VTDesktopSandbox {
 						EncryptedResultField.Text = Crypto.EncryptTripleDESToBase64(XmlToEncryptField.Text, PrivateKeyField.Text, true);
 					}
 					else {
-						EncryptedResultField.Text = Crypto.EncryptAES(XmlToEncryptField.Text, PrivateKeyField.Text, true);
+						EncryptedResultField.Text = Crypto.EncryptAESToBase64(XmlToEncryptField.Text, PrivateKeyField.Text, true);
 					}
 
 					ClientHmacField.Text = Crypto.HashSHA384ToBase64(PrivateKeyField.Text + EncryptedResultField.Text);
@@ -97,7 +98,7 @@ namespace VTDesktopSandbox {
 						EncryptedResultField.Text = Crypto.EncryptTripleDESToBase64(XmlToEncryptField.Text, PrivateKeyField.Text, true);
 					}
 					else {
-						EncryptedResultField.Text = Crypto.EncryptAES(XmlToEncryptField.Text, PrivateKeyField.Text, true);
+						EncryptedResultField.Text = Crypto.EncryptAESToBase64(XmlToEncryptField.Text, PrivateKeyField.Text, true);
 					}
 
 					ClientHmacField.Text = Crypto.HashSHA512ToBase64(PrivateKeyField.Text + EncryptedResultField.Text);

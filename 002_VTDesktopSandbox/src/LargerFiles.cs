@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
+using WS_4_SDK;
 
 
 namespace VTDesktopSandbox
@@ -20,7 +21,7 @@ namespace VTDesktopSandbox
                 if (DESRadio.Checked) {
                     encryptObj.FinalXML = Crypto.EncryptTripleDESToBase64(encryptObj.OriginalXML, encryptObj.PrivateKey, true);
                 } else {
-                    encryptObj.FinalXML = Crypto.EncryptAES(encryptObj.OriginalXML, encryptObj.PrivateKey, true);
+                    encryptObj.FinalXML = Crypto.EncryptAESToBase64(encryptObj.OriginalXML, encryptObj.PrivateKey, true);
                 }
 
                 switch (cryptoType){

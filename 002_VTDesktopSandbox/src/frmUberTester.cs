@@ -3,6 +3,7 @@ using System.IO;
 using System.Net;
 using System.Text;
 using System.Windows.Forms;
+using WS_4_SDK;
 using System.Xml;
 
 namespace VTDesktopSandbox {
@@ -195,7 +196,7 @@ namespace VTDesktopSandbox {
                 result = Crypto.DecryptTripleDESFromBase64(encryptedData, PrivateKeyField.Text, true);
             }
             else {
-                result = Crypto.DecryptAES(encryptedData, PrivateKeyField.Text, true);
+                result = Crypto.DecryptAESFromBase64(encryptedData, PrivateKeyField.Text, true);
             }
 
             return result;
@@ -212,7 +213,7 @@ namespace VTDesktopSandbox {
                     encryptedResult = Crypto.EncryptTripleDESToBase64(XmlToEncryptField.Text, PrivateKeyField.Text, true);
                 }
                 else {
-                    encryptedResult = Crypto.EncryptAES(XmlToEncryptField.Text, PrivateKeyField.Text, true);
+                    encryptedResult = Crypto.EncryptAESToBase64(XmlToEncryptField.Text, PrivateKeyField.Text, true);
                 }
 
                 EncryptedResultField.Text = encryptedResult;
@@ -242,7 +243,7 @@ namespace VTDesktopSandbox {
                     EncryptedResultField.Text = Crypto.EncryptTripleDESToBase64(XmlToEncryptField.Text, PrivateKeyField.Text, true);
                 }
                 else {
-                    EncryptedResultField.Text = Crypto.EncryptAES(XmlToEncryptField.Text, PrivateKeyField.Text, true);
+                    EncryptedResultField.Text = Crypto.EncryptAESToBase64(XmlToEncryptField.Text, PrivateKeyField.Text, true);
                 }
 
                 ClientHmacField.Text = Crypto.HashSHA384ToBase64(PrivateKeyField.Text + EncryptedResultField.Text);
@@ -271,7 +272,7 @@ namespace VTDesktopSandbox {
                     EncryptedResultField.Text = Crypto.EncryptTripleDESToBase64(XmlToEncryptField.Text, PrivateKeyField.Text, true);
                 }
                 else {
-                    EncryptedResultField.Text = Crypto.EncryptAES(XmlToEncryptField.Text, PrivateKeyField.Text, true);
+                    EncryptedResultField.Text = Crypto.EncryptAESToBase64(XmlToEncryptField.Text, PrivateKeyField.Text, true);
                 }
 
                 ClientHmacField.Text = Crypto.HashSHA512ToBase64(PrivateKeyField.Text + EncryptedResultField.Text);

@@ -1,0 +1,1 @@
+<%@ WebService Language="C#" Class="PushNotificationv2_ListenerExample.Listener" %>

@@ -1,0 +1,9 @@
+namespace VTDesktopSandbox
+{
+    public enum CryptoType
+    {
+        HMAC256,
+        HMAC384,
+        HMAC512
+    }
+}

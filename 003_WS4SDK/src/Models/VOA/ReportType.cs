@@ -1,0 +1,11 @@
+namespace WS_4_SDK.Models.VOA
+{
+    /// <summary>
+    /// ReportType
+    /// </summary>
+    public enum ReportType
+    {
+        Assets,
+        Income
+    }
+}
