@@ -70,12 +70,16 @@ namespace Security.Tests
         }
 
         [Fact]
-        public void BodyStillHoldingAnOrderNumberTemplateIsRefused()
+        public void RequestsThatCannotSucceedAreReported()
         {
             using (var form = Open())
             {
                 Assert.Equal(new[] { "Please check the contents of the body and replace the template variable(s)" }, Send(form, "GetOrderInfo"));
                 Assert.Equal("", Gui.Text(form, "txtResult"));
+
+                Gui.Set(form, "txtPublicKey", "UnknownPublicKey");
+                Assert.Contains("(401)", Send(form, "Ping").Single());
+                Assert.Contains("(401)", Gui.Text(form, "txtBase64Decrypted"));
             }
         }
     }

@@ -61,6 +61,15 @@ namespace Security.Tests
                     Gui.Set(decrypt, "EncryptedResponseField", "");
                     Assert.Equal(new[] { "Response and Private Key are required" }, Gui.Click(decrypt, "DecryptButton"));
                     Assert.Equal(Xml, Gui.Text(decrypt, "DecryptedXmlField"));
+
+                    Gui.Set(decrypt, "EncryptedResponseField", "not an encrypted response");
+                    Assert.Single(Gui.Click(decrypt, "DecryptButton"));
+                    Assert.Equal(Xml, Gui.Text(decrypt, "DecryptedXmlField"));
+
+                    Gui.Get<RadioButton>(decrypt, "DESRadio").Checked = true;
+                    Gui.Set(decrypt, "EncryptedResponseField", Crypto.EncryptTripleDESToBase64("<Data />", "key"));
+                    Gui.Click(decrypt, "DecryptButton");
+                    Assert.Equal("<Data />", Gui.Text(decrypt, "DecryptedXmlField"));
                 }
                 finally
                 {

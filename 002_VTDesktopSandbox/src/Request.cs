@@ -16,7 +16,7 @@ namespace VTDesktopSandbox
         private const string Service = "https://secure.teldarex.com/WebServices/api/service/";
 
         private const string Headers =
-            "HMACSignature: {hmacSignature}\nHMACVersion: 256\nPublicKey: {publicKey}\nMethodName: {0}\nAppName: VTDesktopSandbox\nServiceVersion: 4.5";
+            "HMACSignature: {hmacSignature}\nHMACVersion: 256\nPublicKey: {publicKey}\nMethodName: {methodName}\nAppName: VTDesktopSandbox\nServiceVersion: 4.5";
 
         private const string Order = @"
   <CreateOrder>
@@ -96,7 +96,7 @@ namespace VTDesktopSandbox
 
         public RequestDetails GetRequestDetails(string name)
         {
-            return new RequestDetails { body = Bodies[name], headers = Headers.Replace("{0}", name) };
+            return new RequestDetails { body = Bodies[name], headers = Headers.Replace("{methodName}", name) };
         }
     }
 }
