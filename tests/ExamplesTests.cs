@@ -35,7 +35,7 @@ namespace Security.Tests
             Assert.True(order.OrderNumber > 0);
 
             var answer = examples.AddOrderCommentExample("A comment", order.OrderNumber, Stub.PublicKey, Stub.PrivateKey, stub.Url);
-            var comment = utility.DeserializeRequest<AddOrderCommentResponse>(utility.ProcessServiceResponse(answer, Stub.PrivateKey));
+            var comment = utility.DeserializeRequest<AddOrderCommentResponse>(answer);
             Assert.Contains(order.OrderNumber.ToString(), comment.Message);
         }
 

@@ -61,7 +61,7 @@ namespace VTDesktopSandbox
         /// Reads and load the original XML
         /// </summary>
         private string ReadEncryptedXML(string xmlPath){
-            string fileContents = string.Empty;
+            string fileContents = null;
             try {
                 if (File.Exists(xmlPath)) {
                     fileContents = File.ReadAllText(xmlPath);

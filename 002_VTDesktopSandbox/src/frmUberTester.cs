@@ -177,6 +177,7 @@ namespace VTDesktopSandbox {
                 }
                 catch (Exception ex) {
                     MessageBox.Show(ex.Message);
+                    btnWriteToFile.Enabled = false;
                 }
             }
             else {
@@ -223,6 +224,7 @@ namespace VTDesktopSandbox {
             catch (Exception) {
                 MessageBox.Show("Invalid request data. Cannot complete this transaction.", "Validation",
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
             }
             finally {
                 GC.WaitForPendingFinalizers();
@@ -252,6 +254,7 @@ namespace VTDesktopSandbox {
             catch (Exception) {
                 MessageBox.Show("Invalid request data. Cannot complete this transaction.", "Validation",
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
             }
             finally {
                 GC.WaitForPendingFinalizers();
@@ -280,6 +283,7 @@ namespace VTDesktopSandbox {
             catch (Exception) {
                 MessageBox.Show("Invalid request data. Cannot complete this transaction.", "Validation",
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
             }
             finally {
                 GC.WaitForPendingFinalizers();

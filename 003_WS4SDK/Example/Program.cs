@@ -23,7 +23,7 @@ namespace WS_4_SDK.Example
 
             var orderNumber = utility.DeserializeRequest<CreateOrderResponse>(created).OrderResponses.First().OrderNumber;
             var comment = examples.AddOrderCommentExample("Comment from the example", orderNumber, publicKey, privateKey, common.CertEndpoint);
-            Console.WriteLine("AddOrderComment: " + utility.ProcessServiceResponse(comment, privateKey));
+            Console.WriteLine("AddOrderComment: " + comment);
         }
     }
 }

@@ -90,7 +90,7 @@ namespace WS_4_SDK
                     requestXml, PublicKey, PrivateKey, MethodName.AddOrderComment,
                     ShaEncryption.SHA256, "DemoApplication", endpoint, out status);
 
-                return resultXml;
+                return status == 200 ? utility.ProcessServiceResponse(resultXml, PrivateKey) : resultXml;
             }
             else
             {

@@ -12,8 +12,8 @@ namespace WS_4_SDK.Models
         /// <summary>
         /// Element used in response
         /// </summary>       
-        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string Date 
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified, DataType = "date")]
+        public System.DateTime Date 
         {
             get 
             {
@@ -28,8 +28,8 @@ namespace WS_4_SDK.Models
         /// <summary>
         /// Element used in response
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified, DataType = "date")]
-        public System.DateTime Message 
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string Message 
         {
             get 
             {
@@ -41,8 +41,8 @@ namespace WS_4_SDK.Models
             }
         }
         
-        private string dateField;
+        private System.DateTime dateField;
         
-        private System.DateTime messageField;        
+        private string messageField;        
     }
 }

@@ -132,6 +132,7 @@ namespace WS_4_SDK.Models.Response
         /// <summary>
         /// Element used in response
         /// </summary>
+        [DataMember]
         public EmployersResponse Employers { get; set; }
 
         /// <summary>

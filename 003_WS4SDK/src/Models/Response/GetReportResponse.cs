@@ -42,11 +42,13 @@ namespace WS_4_SDK.Models.Response
         /// <summary>
         /// Element used in response
         /// </summary>
+        [DataMember]
         public string Report { get; set; }
 
         /// <summary>
         /// Element used in response
         /// </summary>
+        [DataMember]
         public string ReportType { get; set; }
     }
 }
