@@ -64,7 +64,7 @@ namespace WS_4_SDK
 
         #endregion
 
-        #region encrpyt/decrypt - TripleDES
+        #region encrypt/decrypt - TripleDES
 
         /// <summary>
         /// Encrypts using Triple DES.
@@ -118,9 +118,9 @@ namespace WS_4_SDK
             TripleDES.Mode = System.Security.Cryptography.CipherMode.ECB;
             TripleDES.Padding = System.Security.Cryptography.PaddingMode.PKCS7;
 
-            ICryptoTransform decypt = TripleDES.CreateDecryptor();
+            ICryptoTransform decrypt = TripleDES.CreateDecryptor();
             //Transform and decrypt
-            byte[] resultByte = decypt.TransformFinalBlock(toDecryptHashByte, 0, toDecryptHashByte.Length);
+            byte[] resultByte = decrypt.TransformFinalBlock(toDecryptHashByte, 0, toDecryptHashByte.Length);
 
             //Dispose of all memory resources.
             TripleDES.Clear();
@@ -130,7 +130,7 @@ namespace WS_4_SDK
 
         #endregion
 
-        #region encrpyt/decrypt - AES
+        #region encrypt/decrypt - AES
 
         /// <summary>
         /// Encrypts using AES.
@@ -192,9 +192,9 @@ namespace WS_4_SDK
             aesProvider.Mode = System.Security.Cryptography.CipherMode.ECB;
             aesProvider.Padding = System.Security.Cryptography.PaddingMode.PKCS7;
 
-            ICryptoTransform decypt = aesProvider.CreateDecryptor();
+            ICryptoTransform decrypt = aesProvider.CreateDecryptor();
             //Transform and decrypt
-            byte[] resultByte = decypt.TransformFinalBlock(toDecryptHashByte, 0, toDecryptHashByte.Length);
+            byte[] resultByte = decrypt.TransformFinalBlock(toDecryptHashByte, 0, toDecryptHashByte.Length);
 
             //Dispose of all memory resources.
             aesProvider.Clear();

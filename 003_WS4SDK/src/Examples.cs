@@ -29,8 +29,8 @@ namespace WS_4_SDK
                 return false;
             }
 
-            string decypted = utility.ProcessServiceResponse(resultXml, PrivateKey);
-            WS_4_SDK.Models.Response.PingResponse pingResponse = utility.DeserializeRequest<WS_4_SDK.Models.Response.PingResponse>(decypted);
+            string decrypted = utility.ProcessServiceResponse(resultXml, PrivateKey);
+            WS_4_SDK.Models.Response.PingResponse pingResponse = utility.DeserializeRequest<WS_4_SDK.Models.Response.PingResponse>(decrypted);
             return pingResponse.Message.ToUpper().Equals("ACK");
         }
 

@@ -28,10 +28,10 @@ namespace WS_4_SDK
         {
             //Encrypted request
             string encryptedRequest = Crypto.EncryptAESToBase64(UnencryptedXml, PrivateKey);
-            //HMASignature
-            string htmSignature = buildSignature(HMACVERSION, encryptedRequest, PrivateKey);
+            //HMACSignature
+            string hmacSignature = buildSignature(HMACVERSION, encryptedRequest, PrivateKey);
             //Header
-            WebHeaderCollection header = buildHeader(htmSignature, HMACVERSION, PublicKey, MethodToInvoke, AppName);
+            WebHeaderCollection header = buildHeader(hmacSignature, HMACVERSION, PublicKey, MethodToInvoke, AppName);
             //Request
             string response = sendRequest(header, TargetEndpoint, encryptedRequest, out responseCode);
 
@@ -138,15 +138,15 @@ namespace WS_4_SDK
             }
             catch (WebException wex)
             {
-                HttpWebResponse webException = wex.Response as HttpWebResponse;
-                if (webException == null)
+                HttpWebResponse errorResponse = wex.Response as HttpWebResponse;
+                if (errorResponse == null)
                 {
                     responseCode = 500;
                     return string.Empty;
                 }
-                responseCode = (int)webException.StatusCode;
+                responseCode = (int)errorResponse.StatusCode;
 
-                StreamReader streamReader = new StreamReader(webException.GetResponseStream());
+                StreamReader streamReader = new StreamReader(errorResponse.GetResponseStream());
 
                 string resultXml = streamReader.ReadToEnd();
 

@@ -28,10 +28,10 @@ namespace WS_4_SDK.Models
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string CPATitle {
             get {
-                return this.cPATitle;
+                return this.cPATitleField;
             }
             set {
-                this.cPATitle = value;
+                this.cPATitleField = value;
             }
         }
         
@@ -67,6 +67,6 @@ namespace WS_4_SDK.Models
 
         private bool onlyContactCPADirectlyField;
 
-        private string cPATitle;
+        private string cPATitleField;
     }
 }
