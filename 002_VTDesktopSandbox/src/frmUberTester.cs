@@ -93,8 +93,7 @@ namespace VTDesktopSandbox {
                     }
 
                     using (var streamWriter = new StreamWriter(webRequest.GetRequestStream())) {
-                        var payload = EncryptedResultField.Text;
-                        streamWriter.Write(payload);
+                        streamWriter.Write(EncryptedResultField.Text);
                     }
 
                     var httpResponse = webRequest.GetResponse();
@@ -110,10 +109,8 @@ namespace VTDesktopSandbox {
                     var nodes = doc.GetElementsByTagName("Data");
                     var inner = nodes[0].InnerXml;
 
-                    var decryptedString = "";
-
                     // decrypt Data
-                    decryptedString = DecryptInput(inner);
+                    var decryptedString = DecryptInput(inner);
 
                     // output decrypted string to textbox.
                     txtDecryptedResult.Text = decryptedString;
@@ -126,8 +123,6 @@ namespace VTDesktopSandbox {
                     var hasReportType = false;
 
                     foreach (XmlNode node in typedocDec.DocumentElement.ChildNodes) {
-                        XmlNode childnode = node;
-
                         if (node.Name.ToLower() == "reporttype") {
                             reportType = node.InnerText;
                             hasReportType = true;

@@ -54,8 +54,7 @@ namespace WS_4_SDK
 
                 if (status == 200)
                 {
-                    var processedResultXml = utility.ProcessServiceResponse(resultXml, PrivateKey);
-                    return processedResultXml;
+                    return utility.ProcessServiceResponse(resultXml, PrivateKey);
                 }
                 else return resultXml;
             }

@@ -33,9 +33,7 @@ namespace WS_4_SDK
             //Header
             WebHeaderCollection header = buildHeader(hmacSignature, HMACVERSION, PublicKey, MethodToInvoke, AppName);
             //Request
-            string response = sendRequest(header, TargetEndpoint, encryptedRequest, out responseCode);
-
-            return response;
+            return sendRequest(header, TargetEndpoint, encryptedRequest, out responseCode);
         }
 
         #region Private Methods
@@ -50,7 +48,6 @@ namespace WS_4_SDK
         {
             string sign = string.Empty;
             string stringToSign = PrivateKey + EncryptedRequest;
-            string stringToHash = PrivateKey + EncryptedRequest;
 
             switch (HMACVERSION)
             {
@@ -154,7 +151,7 @@ namespace WS_4_SDK
 
                 return resultXml;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 responseCode = 500;
                 return string.Empty;

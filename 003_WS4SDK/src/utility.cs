@@ -34,9 +34,7 @@ namespace WS_4_SDK
             XmlDocument xmlDoc = new XmlDocument();
             xmlDoc.LoadXml(XmlDoc);
             XmlReader reader = XmlReader.Create(new StringReader(xmlDoc.InnerXml), new XmlReaderSettings());
-            XmlSerializer xmlSerializer = null;
-
-            xmlSerializer = new XmlSerializer(typeof(T));
+            XmlSerializer xmlSerializer = new XmlSerializer(typeof(T));
             resp = (T)xmlSerializer.Deserialize(reader);
 
             return resp;
@@ -53,11 +51,9 @@ namespace WS_4_SDK
             try
             {
                 var serviceResponse = DeserializeRequest<WS_4_SDK.Models.Response.ServiceResponse>(serviceResponseXML);
-                var response = Crypto.DecryptAESFromBase64(serviceResponse.Data, PrivateKey);
-
-                return response;
+                return Crypto.DecryptAESFromBase64(serviceResponse.Data, PrivateKey);
             }
-            catch(Exception ex)
+            catch(Exception)
             {
                 return serviceResponseXML;
             }
