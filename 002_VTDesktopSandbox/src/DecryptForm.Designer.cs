@@ -110,7 +110,7 @@ namespace VTDesktopSandbox
             this.DecryptButton.TabIndex = 9;
             this.DecryptButton.Text = "Decr&ypt";
             this.DecryptButton.UseVisualStyleBackColor = true;
-            this.DecryptButton.Click += new System.EventHandler(this.btDecrypt256_Click);
+            this.DecryptButton.Click += new System.EventHandler(this.DecryptButton_Click);
             // 
             // ResetButton
             // 

@@ -18,7 +18,7 @@ namespace VTDesktopSandbox
             PrivateKeyField.Text = privateKey;
         }
 
-        private void btDecrypt256_Click(object sender, EventArgs e)
+        private void DecryptButton_Click(object sender, EventArgs e)
         {
             try
             {

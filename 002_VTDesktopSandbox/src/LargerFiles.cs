@@ -40,7 +40,7 @@ namespace VTDesktopSandbox
                 }
 
                 if (encryptObj.FinalXML != null) {
-                    WriteDecryptedXML(outputFile, encryptObj.FinalXML);
+                    WriteEncryptedXML(outputFile, encryptObj.FinalXML);
                     ClientHmacField.Text = encryptObj.ClientResultHMAC;
 
                     if (File.Exists(outputFile)) {
@@ -60,7 +60,7 @@ namespace VTDesktopSandbox
         /// <summary>
         /// Reads and load the original XML
         /// </summary>
-        private string ReadEncryptedXML(string xmlPath){
+        private string ReadOriginalXML(string xmlPath){
             string fileContents = null;
             try {
                 if (File.Exists(xmlPath)) {
@@ -82,7 +82,7 @@ namespace VTDesktopSandbox
         /// <summary>
         /// Writes the resulting file containg the encrypted xml.
         /// </summary>
-        private void WriteDecryptedXML(string outputPath, string contents){
+        private void WriteEncryptedXML(string outputPath, string contents){
             try {
                 if (File.Exists(outputPath)){
                     File.Delete(outputPath);
@@ -109,7 +109,7 @@ namespace VTDesktopSandbox
         private EncryptObject GetProcessValues(){
             return new EncryptObject(){
                 PrivateKey     = PrivateKeyField.Text,
-                OriginalXML    = ReadEncryptedXML(InputFileField.Text),
+                OriginalXML    = ReadOriginalXML(InputFileField.Text),
                 ClientResultHMAC = string.Empty
             };
         }
@@ -127,15 +127,15 @@ namespace VTDesktopSandbox
         #region user events
 
         private void bttSetOutputFile_Click(object sender, EventArgs e){
-            if (ouputFile.ShowDialog() == DialogResult.OK) {
-                OutFileField.Text     = ouputFile.FileName;
+            if (outputFileDialog.ShowDialog() == DialogResult.OK) {
+                OutFileField.Text     = outputFileDialog.FileName;
                 OutFileField.ReadOnly = true;
             }
         }
 
         private void bttSetInputFile_Click(object sender, EventArgs e){
-            if (inputFile.ShowDialog() == DialogResult.OK) {
-                InputFileField.Text     = inputFile.FileName;
+            if (inputFileDialog.ShowDialog() == DialogResult.OK) {
+                InputFileField.Text     = inputFileDialog.FileName;
                 InputFileField.ReadOnly = true;
             }
         }
@@ -167,7 +167,7 @@ namespace VTDesktopSandbox
             }
         }
 
-        private void button2_Click(object sender, EventArgs e) {
+        private void CloseButton_Click(object sender, EventArgs e) {
             Close();
         }
         
@@ -200,8 +200,8 @@ namespace VTDesktopSandbox
         private TextBox InputFileField;
         private Button InputFileButton;
         private ToolTip tip;
-        private OpenFileDialog inputFile;
-        private SaveFileDialog ouputFile;
+        private OpenFileDialog inputFileDialog;
+        private SaveFileDialog outputFileDialog;
         private Label EncryptionAlgorithmLabel;
         private RadioButton AESRadio;
         private RadioButton DESRadio;
@@ -227,9 +227,9 @@ namespace VTDesktopSandbox
             this.InputFileLabel = new System.Windows.Forms.Label();
             this.InputFileField = new System.Windows.Forms.TextBox();
             this.InputFileButton = new System.Windows.Forms.Button();
-            this.inputFile = new System.Windows.Forms.OpenFileDialog();
+            this.inputFileDialog = new System.Windows.Forms.OpenFileDialog();
             this.tip = new System.Windows.Forms.ToolTip(this.components);
-            this.ouputFile = new System.Windows.Forms.SaveFileDialog();
+            this.outputFileDialog = new System.Windows.Forms.SaveFileDialog();
             this.EncryptionAlgorithmLabel = new System.Windows.Forms.Label();
             this.AESRadio = new System.Windows.Forms.RadioButton();
             this.DESRadio = new System.Windows.Forms.RadioButton();
@@ -373,7 +373,7 @@ namespace VTDesktopSandbox
             this.CloseButton.TabIndex = 19;
             this.CloseButton.Text = "&Close";
             this.CloseButton.UseVisualStyleBackColor = true;
-            this.CloseButton.Click += new System.EventHandler(this.button2_Click);
+            this.CloseButton.Click += new System.EventHandler(this.CloseButton_Click);
             // 
             // CleanButton
             // 
@@ -420,17 +420,17 @@ namespace VTDesktopSandbox
             this.InputFileButton.UseVisualStyleBackColor = true;
             this.InputFileButton.Click += new System.EventHandler(this.bttSetInputFile_Click);
             // 
-            // inputFile
+            // inputFileDialog
             // 
-            this.inputFile.DefaultExt = "*.xml";
-            this.inputFile.Filter = "XML Files |*.xml";
-            this.inputFile.InitialDirectory = "C:\\";
-            this.inputFile.Title = "Select input file...";
+            this.inputFileDialog.DefaultExt = "*.xml";
+            this.inputFileDialog.Filter = "XML Files |*.xml";
+            this.inputFileDialog.InitialDirectory = "C:\\";
+            this.inputFileDialog.Title = "Select input file...";
             // 
-            // ouputFile
+            // outputFileDialog
             // 
-            this.ouputFile.Filter = "Flat Files |*.txt";
-            this.ouputFile.Title = "Select the location to save the output file";
+            this.outputFileDialog.Filter = "Flat Files |*.txt";
+            this.outputFileDialog.Title = "Select the location to save the output file";
             // 
             // EncryptionAlgorithmLabel
             // 

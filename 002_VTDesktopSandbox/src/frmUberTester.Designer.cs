@@ -31,7 +31,7 @@ namespace VTDesktopSandbox {
             this.btnResetKeys = new System.Windows.Forms.Button();
             this.ClientHmacField = new System.Windows.Forms.TextBox();
             this.ClientHmacLabel = new System.Windows.Forms.Label();
-            this.label5 = new System.Windows.Forms.Label();
+            this.lblRequestUrl = new System.Windows.Forms.Label();
             this.txtRequestUrl = new System.Windows.Forms.TextBox();
             this.btnResetRequest = new System.Windows.Forms.Button();
             this.HMAC512Button = new System.Windows.Forms.Button();
@@ -42,8 +42,8 @@ namespace VTDesktopSandbox {
             this.EncryptionAlgorithmLabel = new System.Windows.Forms.Label();
             this.AESRadio = new System.Windows.Forms.RadioButton();
             this.DESRadio = new System.Windows.Forms.RadioButton();
-            this.label3 = new System.Windows.Forms.Label();
-            this.label1 = new System.Windows.Forms.Label();
+            this.lblHeaders = new System.Windows.Forms.Label();
+            this.lblPublicKey = new System.Windows.Forms.Label();
             this.txtPublicKey = new System.Windows.Forms.TextBox();
             this.PrivateKeyLabel = new System.Windows.Forms.Label();
             this.PrivateKeyField = new System.Windows.Forms.TextBox();
@@ -60,7 +60,7 @@ namespace VTDesktopSandbox {
             this.btnWriteToFile = new System.Windows.Forms.Button();
             this.btnCopyToClipboard = new System.Windows.Forms.Button();
             this.txtBase64Decrypted = new System.Windows.Forms.RichTextBox();
-            this.label2 = new System.Windows.Forms.Label();
+            this.lblDecryptedData = new System.Windows.Forms.Label();
             this.ResetButton = new System.Windows.Forms.Button();
             this.grpSetup.SuspendLayout();
             this.grpResult.SuspendLayout();
@@ -80,7 +80,7 @@ namespace VTDesktopSandbox {
             this.grpSetup.Controls.Add(this.btnResetKeys);
             this.grpSetup.Controls.Add(this.ClientHmacField);
             this.grpSetup.Controls.Add(this.ClientHmacLabel);
-            this.grpSetup.Controls.Add(this.label5);
+            this.grpSetup.Controls.Add(this.lblRequestUrl);
             this.grpSetup.Controls.Add(this.txtRequestUrl);
             this.grpSetup.Controls.Add(this.btnResetRequest);
             this.grpSetup.Controls.Add(this.HMAC512Button);
@@ -91,8 +91,8 @@ namespace VTDesktopSandbox {
             this.grpSetup.Controls.Add(this.EncryptionAlgorithmLabel);
             this.grpSetup.Controls.Add(this.AESRadio);
             this.grpSetup.Controls.Add(this.DESRadio);
-            this.grpSetup.Controls.Add(this.label3);
-            this.grpSetup.Controls.Add(this.label1);
+            this.grpSetup.Controls.Add(this.lblHeaders);
+            this.grpSetup.Controls.Add(this.lblPublicKey);
             this.grpSetup.Controls.Add(this.txtPublicKey);
             this.grpSetup.Controls.Add(this.PrivateKeyLabel);
             this.grpSetup.Controls.Add(this.PrivateKeyField);
@@ -168,14 +168,14 @@ namespace VTDesktopSandbox {
             this.ClientHmacLabel.TabIndex = 35;
             this.ClientHmacLabel.Text = "Client &HMAC:";
             //
-            // label5
+            // lblRequestUrl
             //
-            this.label5.AutoSize = true;
-            this.label5.Location = new System.Drawing.Point(8, 80);
-            this.label5.Name = "label5";
-            this.label5.Size = new System.Drawing.Size(66, 13);
-            this.label5.TabIndex = 33;
-            this.label5.Text = "Request Url:";
+            this.lblRequestUrl.AutoSize = true;
+            this.lblRequestUrl.Location = new System.Drawing.Point(8, 80);
+            this.lblRequestUrl.Name = "lblRequestUrl";
+            this.lblRequestUrl.Size = new System.Drawing.Size(66, 13);
+            this.lblRequestUrl.TabIndex = 33;
+            this.lblRequestUrl.Text = "Request Url:";
             //
             // txtRequestUrl
             //
@@ -284,23 +284,23 @@ namespace VTDesktopSandbox {
             this.DESRadio.Text = "3DE&S";
             this.DESRadio.UseVisualStyleBackColor = true;
             //
-            // label3
+            // lblHeaders
             //
-            this.label3.AutoSize = true;
-            this.label3.Location = new System.Drawing.Point(552, 160);
-            this.label3.Name = "label3";
-            this.label3.Size = new System.Drawing.Size(50, 13);
-            this.label3.TabIndex = 19;
-            this.label3.Text = "&Headers:";
+            this.lblHeaders.AutoSize = true;
+            this.lblHeaders.Location = new System.Drawing.Point(552, 160);
+            this.lblHeaders.Name = "lblHeaders";
+            this.lblHeaders.Size = new System.Drawing.Size(50, 13);
+            this.lblHeaders.TabIndex = 19;
+            this.lblHeaders.Text = "&Headers:";
             //
-            // label1
+            // lblPublicKey
             //
-            this.label1.AutoSize = true;
-            this.label1.Location = new System.Drawing.Point(9, 23);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(60, 13);
-            this.label1.TabIndex = 16;
-            this.label1.Text = "P&ublic Key:";
+            this.lblPublicKey.AutoSize = true;
+            this.lblPublicKey.Location = new System.Drawing.Point(9, 23);
+            this.lblPublicKey.Name = "lblPublicKey";
+            this.lblPublicKey.Size = new System.Drawing.Size(60, 13);
+            this.lblPublicKey.TabIndex = 16;
+            this.lblPublicKey.Text = "P&ublic Key:";
             //
             // txtPublicKey
             //
@@ -343,7 +343,7 @@ namespace VTDesktopSandbox {
             // grpResult
             //
             this.grpResult.Controls.Add(this.tabResults);
-            this.grpResult.Controls.Add(this.label2);
+            this.grpResult.Controls.Add(this.lblDecryptedData);
             this.grpResult.Location = new System.Drawing.Point(8, 480);
             this.grpResult.Name = "grpResult";
             this.grpResult.Size = new System.Drawing.Size(1080, 208);
@@ -484,14 +484,14 @@ namespace VTDesktopSandbox {
             this.txtBase64Decrypted.TabIndex = 27;
             this.txtBase64Decrypted.Text = "";
             //
-            // label2
+            // lblDecryptedData
             //
-            this.label2.AutoSize = true;
-            this.label2.Location = new System.Drawing.Point(552, 56);
-            this.label2.Name = "label2";
-            this.label2.Size = new System.Drawing.Size(85, 13);
-            this.label2.TabIndex = 25;
-            this.label2.Text = "&Decrypted Data:";
+            this.lblDecryptedData.AutoSize = true;
+            this.lblDecryptedData.Location = new System.Drawing.Point(552, 56);
+            this.lblDecryptedData.Name = "lblDecryptedData";
+            this.lblDecryptedData.Size = new System.Drawing.Size(85, 13);
+            this.lblDecryptedData.TabIndex = 25;
+            this.lblDecryptedData.Text = "&Decrypted Data:";
             //
             // ResetButton
             //
@@ -530,14 +530,14 @@ namespace VTDesktopSandbox {
         #endregion
 
         private System.Windows.Forms.GroupBox grpSetup;
-        private System.Windows.Forms.Label label3;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label lblHeaders;
+        private System.Windows.Forms.Label lblPublicKey;
         private System.Windows.Forms.TextBox txtPublicKey;
         private System.Windows.Forms.Label PrivateKeyLabel;
         private System.Windows.Forms.TextBox PrivateKeyField;
         private System.Windows.Forms.Label XmlToEncryptLabel;
         private System.Windows.Forms.GroupBox grpResult;
-        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label lblDecryptedData;
         private System.Windows.Forms.Label EncryptionAlgorithmLabel;
         private System.Windows.Forms.RadioButton AESRadio;
         private System.Windows.Forms.RadioButton DESRadio;
@@ -548,7 +548,7 @@ namespace VTDesktopSandbox {
         private System.Windows.Forms.Button HMAC384Button;
         private System.Windows.Forms.Button HMAC256Button;
         private System.Windows.Forms.Button btnResetRequest;
-        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.Label lblRequestUrl;
         private System.Windows.Forms.TextBox txtRequestUrl;
         private System.Windows.Forms.TextBox ClientHmacField;
         private System.Windows.Forms.Label ClientHmacLabel;

@@ -21,8 +21,8 @@ namespace VTDesktopSandbox {
         }
 
         private void populateRequestComboBox() {
-            var ar = request.GetRequests();
-            foreach (var item in ar) {
+            var requests = request.GetRequests();
+            foreach (var item in requests) {
                 cbRequest.Items.Add(item);
             }
         }
@@ -116,13 +116,13 @@ namespace VTDesktopSandbox {
                     txtDecryptedResult.Text = decryptedString;
 
                     // parse typedecryptedstring
-                    var typedocDec = new XmlDocument();
-                    typedocDec.LoadXml(decryptedString);
+                    var decryptedDoc = new XmlDocument();
+                    decryptedDoc.LoadXml(decryptedString);
                     var base64 = "";
 
                     var hasReportType = false;
 
-                    foreach (XmlNode node in typedocDec.DocumentElement.ChildNodes) {
+                    foreach (XmlNode node in decryptedDoc.DocumentElement.ChildNodes) {
                         if (node.Name.ToLower() == "reporttype") {
                             reportType = node.InnerText;
                             hasReportType = true;
