@@ -115,7 +115,7 @@ namespace VTDesktopSandbox {
                     // output decrypted string to textbox.
                     txtDecryptedResult.Text = decryptedString;
 
-                    // parse typedecryptedstring
+                    // parse decryptedString
                     var decryptedDoc = new XmlDocument();
                     decryptedDoc.LoadXml(decryptedString);
                     var base64 = "";

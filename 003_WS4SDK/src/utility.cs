@@ -30,14 +30,11 @@ namespace WS_4_SDK
         /// <returns></returns>
         public static T DeserializeRequest<T>(string XmlDoc)
         {
-            T resp;
             XmlDocument xmlDoc = new XmlDocument();
             xmlDoc.LoadXml(XmlDoc);
             XmlReader reader = XmlReader.Create(new StringReader(xmlDoc.InnerXml), new XmlReaderSettings());
             XmlSerializer xmlSerializer = new XmlSerializer(typeof(T));
-            resp = (T)xmlSerializer.Deserialize(reader);
-
-            return resp;
+            return (T)xmlSerializer.Deserialize(reader);
         }
 
         /// <summary>
